@@ -7,8 +7,8 @@ using NLog;
 namespace MT4Trainer
 {
     /// <summary>
-    /// Hands every Encog log call to an NLog logger. Encog's Critical level has no NLog counterpart
-    /// here and is written at Error.
+    /// Hands every Encog log call to an NLog logger. Encog's Critical level is written at NLog's
+    /// Fatal.
     /// </summary>
     class NLogEncogLogger : IEncogPluginLogging1
     {
@@ -121,8 +121,8 @@ namespace MT4Trainer
                     mLogger.Error(() => message);
                     break;
                 case EncogLogging.LogLevel.Critical:
-                    // Critical goes to Error.
-                    mLogger.Error(message);
+                    // Critical goes to Fatal.
+                    mLogger.Fatal(message);
                     break;
             }
         }

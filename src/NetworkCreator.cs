@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Encog.ML.SVM;
 using Encog.Neural.ART;
 using Encog.Neural.Networks;
-using Encog.Neural.Networks.Structure;
 using Encog.Neural.NEAT;
 using Encog.Neural.Pattern;
 using Encog.Util.NetworkUtil;
@@ -15,7 +14,7 @@ namespace MT4Trainer
 {
     public partial class NetworkCreator : Form
     {
-        private BasicNetwork refnet;
+        public BasicNetwork refnet;
 
         public NetworkCreator()
         {
@@ -44,6 +43,7 @@ namespace MT4Trainer
         private void ValidateNetworkButton_Click(object sender, EventArgs e) {
             if (!ValidateInputs()) return;
             Encog.ML.IMLMethod net = GetMethodFromCombobox();
+            this.ChosenNetwork = net as BasicNetwork;
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace MT4Trainer
         private Encog.ML.IMLMethod GetFeedforwardPattern() {
             BasicNetwork feedForward;
             if (this.ActivationFunctionComboBox.Text.Contains("ActivationTANH")) {
-                this.richTextBox1.AppendText("Found activation tanh , creating elman pattern...");
+                this.richTextBox1.AppendText("Found activation tanh , creating feed forward pattern...");
                 // The final argument of SimpleFeedForward chooses tanh when true and sigmoid when
                 // false. Every branch except Sigmoid passes true.
                 feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward((int)Convert.ToInt16(this.InputCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCount2TxtBox.Text), (int)Convert.ToInt16(this.OutputCountTxtBox.Text), true);
@@ -246,7 +246,7 @@ namespace MT4Trainer
             if (string.Compare(this.ActivationFunctionComboBox.Text, "ActivationSigmoid", StringComparison.InvariantCultureIgnoreCase) == 0) {
             }
             if (this.ActivationFunctionComboBox.Text.Contains("ActivationSigmoid")) {
-                this.richTextBox1.AppendText("Found activation sigmoid , creating elman pattern...");
+                this.richTextBox1.AppendText("Found activation sigmoid , creating feed forward pattern...");
                 feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward((int)Convert.ToInt16(this.InputCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCount2TxtBox.Text), (int)Convert.ToInt16(this.OutputCountTxtBox.Text),false);
                 return feedForward;
             }
@@ -302,8 +302,8 @@ namespace MT4Trainer
             using (var loadnetwork = new OpenFileDialog()) {
                 if(loadnetwork.ShowDialog() == DialogResult.OK)
                 {
-                    // Within this form, only loading assigns ChosenNetwork, so Save and Send to
-                    // main act on the last loaded network.
+                    // Loading and Validate assign ChosenNetwork, so Save and Send to main act on
+                    // the last loaded or built network.
                     this.ChosenNetwork = NetworkUtility.LoadNetwork(loadnetwork.FileName);                    
                     InputCountTxtBox.Text = this.ChosenNetwork.InputCount.ToString();
                     OutputCountTxtBox.Text = this.ChosenNetwork.OutputCount.ToString();
@@ -312,9 +312,7 @@ namespace MT4Trainer
                     var tempfunc = this.ChosenNetwork.Flat.ActivationFunctions;
                     this.ActivationFunctionComboBox.Text = tempfunc[0].ToString();
                     this.OutputActivationFunction.Text = tempfunc[1].ToString();
-                    // NeuronCount is the flat network's total across layers, so this field will
-                    // not show a single hidden layer's size.
-                    HiddenCountTxtBox.Text = this.ChosenNetwork.Flat.NeuronCount.ToString();
+                    HiddenCountTxtBox.Text = this.ChosenNetwork.GetLayerNeuronCount(1).ToString();
                     // Log messages are appended without separators, so successive messages run
                     // together on one line.
                     this.richTextBox1.AppendText("Network infos :" + this.ChosenNetwork.ToString());
@@ -347,7 +345,7 @@ namespace MT4Trainer
         /// The hidden layer is always added first. hidden2 follows it only when it is greater than
         /// zero, and the output count is set last.
         /// </summary>
-        private static Encog.ML.IMLMethod CreateADALINENetwork(Encog.Engine.Network.Activation.IActivationFunction activationFunctionfunc, int input = 2, int output = 1, int hidden2 = 0, int hidden = 5)
+        private static Encog.ML.IMLMethod CreateADALINENetwork(Encog.Engine.Network.Activation.IActivationFunction activationFunctionfunc, int input = 2, int output = 1, int hidden = 5, int hidden2 = 0)
         {
             var pattern = new ADALINEPattern
             {

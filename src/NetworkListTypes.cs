@@ -11,7 +11,7 @@ namespace MT4Trainer
         /// </summary>
         public static IEnumerable<string> GetGetNetworkTypes()
         {
-            return new StringCollection{"Adaline", "Bayes", "Markov",  "Art1", "BAM", "BoltzMann", "CPN", "FeedForward", "HopField", "Jordan", "PNN", "SOM", "RadialBasis", "SVM", "Elman", "Jordan","Neat"};
+            return new StringCollection{"Adaline", "Bayes", "Markov",  "Art1", "BAM", "BoltzMann", "CPN", "FeedForward", "HopField", "Jordan", "PNN", "SOM", "RadialBasis", "SVM", "Elman", "Neat"};
         }
     }
 }
