@@ -35,11 +35,6 @@ namespace Encog.Neural.Flat
         /// The activation of each layer after the input layer, in order.
         /// </summary>
         public IActivationFunction[] ActivationFunctions { get; internal set; }
-
-        /// <summary>
-        /// The neurons of all layers together.
-        /// </summary>
-        public int NeuronCount { get; internal set; }
     }
 }
 
@@ -63,7 +58,7 @@ namespace Encog.Neural.Networks
 
         public FlatNetwork Flat
         {
-            get { return new FlatNetwork { ActivationFunctions = this.activations.Skip(1).ToArray(), NeuronCount = this.counts.Sum() }; }
+            get { return new FlatNetwork { ActivationFunctions = this.activations.Skip(1).ToArray() }; }
         }
 
         public int GetLayerNeuronCount(int layer)
