@@ -16,8 +16,8 @@ namespace MT4Trainer
             AssemblyName name = new AssemblyName(args.Name);
             string dllName = name.Name + ".dll";
             // A non-neutral culture maps to a resource named "culture\Name.dll", e.g.
-            // "fr-FR\Foo.dll"; a neutral one uses "Name.dll".
-            string cultureSubfolder = (name.CultureInfo.Equals(System.Globalization.CultureInfo.InvariantCulture)) ? dllName : String.Format("{0}\\{1}", name.CultureInfo, dllName);
+            // "fr-FR\Foo.dll"; a neutral one, or none, uses "Name.dll".
+            string cultureSubfolder = (name.CultureInfo == null || name.CultureInfo.Equals(System.Globalization.CultureInfo.InvariantCulture)) ? dllName : String.Format("{0}\\{1}", name.CultureInfo, dllName);
             if (loadedAssemblies.ContainsKey(cultureSubfolder)) return loadedAssemblies[cultureSubfolder];
             using (Stream stream = executingAssembly.GetManifestResourceStream(cultureSubfolder))
             {

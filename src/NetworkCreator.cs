@@ -42,15 +42,20 @@ namespace MT4Trainer
 
         private void ValidateNetworkButton_Click(object sender, EventArgs e) {
             if (!ValidateInputs()) return;
-            Encog.ML.IMLMethod net = GetMethodFromCombobox();
-            this.ChosenNetwork = net as BasicNetwork;
+            try {
+                Encog.ML.IMLMethod net = GetMethodFromCombobox();
+                this.ChosenNetwork = net as BasicNetwork;
+            }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
+                this.richTextBox1.AppendText("Counts must be whole numbers..");
+            }
         }
 
         /// <summary>
         /// Checks the fields in form order and stops at the first empty one, logging one message
         /// and focusing that control. It checks presence only. Parsing happens later in the
         /// builders through Convert.ToInt16, which throws on non-numeric text or on values outside
-        /// -32768..32767.
+        /// -32768..32767; the Validate click writes a message for that.
         /// </summary>
         private bool ValidateInputs()
         {
@@ -307,11 +312,11 @@ namespace MT4Trainer
                     this.ChosenNetwork = NetworkUtility.LoadNetwork(loadnetwork.FileName);                    
                     InputCountTxtBox.Text = this.ChosenNetwork.InputCount.ToString();
                     OutputCountTxtBox.Text = this.ChosenNetwork.OutputCount.ToString();
-                    // Copies the first two entries of the flat network's activation array into the
-                    // two combos as their ToString text.
+                    // Copies the first and the last (the output's) entries of the flat network's
+                    // activation array into the two combos as their ToString text.
                     var tempfunc = this.ChosenNetwork.Flat.ActivationFunctions;
                     this.ActivationFunctionComboBox.Text = tempfunc[0].ToString();
-                    this.OutputActivationFunction.Text = tempfunc[1].ToString();
+                    this.OutputActivationFunction.Text = tempfunc[tempfunc.Length - 1].ToString();
                     HiddenCountTxtBox.Text = this.ChosenNetwork.GetLayerNeuronCount(1).ToString();
                     // Log messages are appended without separators, so successive messages run
                     // together on one line.
@@ -332,6 +337,10 @@ namespace MT4Trainer
 
         private void SaveNetworkButton_Click(object sender, EventArgs e)
         {
+            if (this.ChosenNetwork == null) {
+                this.richTextBox1.AppendText("No network to save..");
+                return;
+            }
             this.richTextBox1.AppendText("Saving network to file...");
           
             using (var savenetwork = new SaveFileDialog()) {

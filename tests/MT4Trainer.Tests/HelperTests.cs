@@ -35,6 +35,7 @@ namespace MT4Trainer.Tests
             var nlog = AssemblyHelpers.OnResolveAssembly(null, request);
             Assert.Equal("NLog", nlog.GetName().Name);
             Assert.Same(nlog, AssemblyHelpers.OnResolveAssembly(null, request));
+            Assert.Same(nlog, AssemblyHelpers.OnResolveAssembly(null, new ResolveEventArgs("NLog")));
             Assert.Null(AssemblyHelpers.OnResolveAssembly(null, new ResolveEventArgs("Missing, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")));
         }
 

@@ -72,6 +72,19 @@ namespace MT4Trainer.Tests
         }
 
         [Fact]
+        public void SaveWithNoChosenNetworkLogsItAndOpensNoDialog()
+        {
+            using (var creator = ShowCreator())
+            using (var closeDialogs = new Timer { Interval = 500, Enabled = true })
+            {
+                // A dialog would block the test, so any form opened beside the window is closed.
+                closeDialogs.Tick += (s, e) => Application.OpenForms.Cast<Form>().Last().Close();
+                Find<ToolStrip>(creator, "toolStrip1").Items["SaveNetworkButton"].PerformClick();
+                Assert.Equal("No network to save..", Find<RichTextBox>(creator, "richTextBox1").Text);
+            }
+        }
+
+        [Fact]
         public void SendToMainHandsTheChosenNetworkOnAndCloses()
         {
             var creator = ShowCreator();
