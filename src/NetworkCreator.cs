@@ -245,17 +245,17 @@ namespace MT4Trainer
                 this.richTextBox1.AppendText("Found activation tanh , creating feed forward pattern...");
                 // The final argument of SimpleFeedForward chooses tanh when true and sigmoid when
                 // false. Every branch except Sigmoid passes true.
-                feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward((int)Convert.ToInt16(this.InputCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCount2TxtBox.Text), (int)Convert.ToInt16(this.OutputCountTxtBox.Text), true);
+                feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.HiddenCountTxtBox.Text), Convert.ToInt16(this.HiddenCount2TxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text), true);
                 return feedForward;
             }
             if (string.Compare(this.ActivationFunctionComboBox.Text, "ActivationSigmoid", StringComparison.InvariantCultureIgnoreCase) == 0) {
             }
             if (this.ActivationFunctionComboBox.Text.Contains("ActivationSigmoid")) {
                 this.richTextBox1.AppendText("Found activation sigmoid , creating feed forward pattern...");
-                feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward((int)Convert.ToInt16(this.InputCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCount2TxtBox.Text), (int)Convert.ToInt16(this.OutputCountTxtBox.Text),false);
+                feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.HiddenCountTxtBox.Text), Convert.ToInt16(this.HiddenCount2TxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text),false);
                 return feedForward;
             }
-            feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward((int)Convert.ToInt16(this.InputCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCountTxtBox.Text), (int)Convert.ToInt16(this.HiddenCount2TxtBox.Text), (int)Convert.ToInt16(this.OutputCountTxtBox.Text),true);
+            feedForward = Encog.Util.Simple.EncogUtility.SimpleFeedForward(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.HiddenCountTxtBox.Text), Convert.ToInt16(this.HiddenCount2TxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text),true);
             return feedForward;
         }
         private Encog.ML.IMLMethod CreateNeatNet() {
@@ -265,7 +265,7 @@ namespace MT4Trainer
             if (this.ActivationFunctionComboBox.Text.Contains("ActivationTANH")) {
                 this.richTextBox1.AppendText("Found activation tanh , creating Neat pattern...");
                 neat = new NEATNetwork(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text));
-                neat.ActivationFunction = (Encog.Engine.Network.Activation.IActivationFunction)new Encog.Engine.Network.Activation.ActivationTANH();
+                neat.ActivationFunction = new Encog.Engine.Network.Activation.ActivationTANH();
                 return neat;
             }
             if (string.Compare(this.ActivationFunctionComboBox.Text, "ActivationSigmoid", StringComparison.InvariantCultureIgnoreCase) == 0) {
@@ -273,11 +273,11 @@ namespace MT4Trainer
             if (this.ActivationFunctionComboBox.Text.Contains("ActivationSigmoid")) {
                 this.richTextBox1.AppendText("Found activation SigMoid , creating Neat pattern...");
                 neat = new NEATNetwork(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text));
-                neat.ActivationFunction = (Encog.Engine.Network.Activation.IActivationFunction)new Encog.Engine.Network.Activation.ActivationSigmoid();
+                neat.ActivationFunction = new Encog.Engine.Network.Activation.ActivationSigmoid();
                 return neat;
             }
             neat = new NEATNetwork(Convert.ToInt16(this.InputCountTxtBox.Text), Convert.ToInt16(this.OutputCountTxtBox.Text));
-            neat.ActivationFunction = (Encog.Engine.Network.Activation.IActivationFunction)new Encog.Engine.Network.Activation.ActivationSigmoid();
+            neat.ActivationFunction = new Encog.Engine.Network.Activation.ActivationSigmoid();
             return neat;
         }
         private Encog.ML.IMLMethod GetJordanPattern()

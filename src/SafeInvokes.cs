@@ -9,7 +9,7 @@ namespace MT4Trainer
         {
             // From other threads the action is queued and runs later, without waiting.
             if(ctrl.InvokeRequired) 
-                ctrl.BeginInvoke((Delegate)cmd);
+                ctrl.BeginInvoke(cmd);
             else 
                 cmd();
         }
