@@ -43,8 +43,7 @@ namespace MT4Trainer
         private void ValidateNetworkButton_Click(object sender, EventArgs e) {
             if (!ValidateInputs()) return;
             try {
-                Encog.ML.IMLMethod net = GetMethodFromCombobox();
-                this.ChosenNetwork = net as BasicNetwork;
+                this.ChosenNetwork = GetMethodFromCombobox() as BasicNetwork;
             }
             catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
                 this.richTextBox1.AppendText("Counts must be whole numbers..");
@@ -186,8 +185,7 @@ namespace MT4Trainer
         }
         private Encog.ML.IMLMethod GetMarkovPattern() {
             // The input count is the model's only constructor argument.
-            var markov = new Encog.ML.HMM.HiddenMarkovModel(Convert.ToInt16(InputCountTxtBox.Text));
-            return markov;
+            return new Encog.ML.HMM.HiddenMarkovModel(Convert.ToInt16(InputCountTxtBox.Text));
         }
         /// <summary>
         /// TANH is tested before Sigmoid, and any other activation falls back to TANH. The Elman,
